@@ -65,7 +65,7 @@ public class TutorialSteps5
 		new TutorialStep(TutorialStepType.SetupAction, 0, 40964, 0, 0u, 6, "Domesticate Owlbears", "Take Domesticate Owlbears", string.Empty, 1),
 		new TutorialStep(TutorialStepType.SetupAction, 0, 40960, 0, 0u, 1, "Player", "End Turn", string.Empty, 1),
 
-		new TutorialStep(TutorialStepType.SetupAction, 0, 40962, 0, 0u, 2, "The Plinth", "Place Agent on Cliffwatch Inn A", string.Empty, 1),
+		new TutorialStep(TutorialStepType.SetupAction, 0, 40962, 0, 0u, 2, "The Plinth", "Place Agent on The Plinth", string.Empty, 1),
 		new TutorialStep(TutorialStepType.SetupAction, 0, 40965, 0, 0u, 6, "Domesticate Owlbears", "Complete Domesticate Owlbears", string.Empty, 1),
 		new TutorialStep(TutorialStepType.SetupAction, 0, 40960, 0, 0u, 1, "Player", "End Turn", string.Empty, 1),
 

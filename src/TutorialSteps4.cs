@@ -78,7 +78,7 @@ public class TutorialSteps4
         new TutorialStep(TutorialStepType.SetupAction,      0, (int)DATA.ActionType.BUILDING,    0, 0, 2, "Cliffwatch Inn A", "Place Agent on Cliffwatch Inn A", "Assign an Agent", 1),
         new TutorialStep(TutorialStepType.SetupAction,      0, (int)DATA.ActionType.QUEST,       0, 0, 6, "Domesticate Owlbears", "Take Domesticate Owlbears", string.Empty, 1),
         new TutorialStep(TutorialStepType.SetupAction,      0, (int)DATA.ActionType.END_TURN,    0, 0, 1, LOCALPLAYER_NAME, "End Turn", string.Empty, 1),
-        new TutorialStep(TutorialStepType.SetupAction,      0, (int)DATA.ActionType.BUILDING,    0, 0, 2, "The Plinth", "Place Agent on Cliffwatch Inn A", string.Empty, 1),
+        new TutorialStep(TutorialStepType.SetupAction,      0, (int)DATA.ActionType.BUILDING,    0, 0, 2, "The Plinth", "Place Agent on The Plinth", string.Empty, 1),
         new TutorialStep(TutorialStepType.SetupAction,      0, (int)DATA.ActionType.COMPLETE_QUEST, 0, 0, 6, "Domesticate Owlbears", "Complete Domesticate Owlbears", string.Empty, 1),
         new TutorialStep(TutorialStepType.SetupAction,      0, (int)DATA.ActionType.END_TURN,    0, 0, 1, LOCALPLAYER_NAME, "End Turn", string.Empty, 1),
         new TutorialStep(TutorialStepType.SetupAction,      0, (int)DATA.ActionType.BUILDING,    0, 0, 2, "Cliffwatch Inn B", "Place Agent on Cliffwatch Inn B", string.Empty, 1),
