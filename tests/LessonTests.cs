@@ -166,6 +166,21 @@ public class LessonTests
     }
 
     [Theory]
+    [InlineData(2)]
+    [InlineData(3)]
+    [InlineData(4)]
+    [InlineData(5)]
+    public void EverySetupPlacementNamesTheSpaceItTargets(int lesson)
+    {
+        IEnumerable<TutorialStep> placements = Lesson(lesson).Where(step => step.m_Type == TutorialStepType.SetupAction
+            && step.m_Action == (int)DATA.ActionType.BUILDING);
+
+        Assert.NotEmpty(placements);
+        Assert.All(placements, step => Assert.Contains(step.m_BodyText.Substring("Place Agent on ".Length).TrimEnd('.'),
+            step.m_TargetName));
+    }
+
+    [Theory]
     [InlineData(1)]
     [InlineData(2)]
     [InlineData(3)]
