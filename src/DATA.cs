@@ -4,8 +4,8 @@
 public class DATA
 {
     /// <summary>
-    /// The moves a step can replay or ask for. Lesson 5 writes as numbers the moves that lesson 4
-    /// names here, which fixes the values.
+    /// The moves a step can replay or ask for. Lessons 1 and 2 write as numbers the moves that the
+    /// later lessons name here, which fixes the values.
     /// </summary>
     public enum ActionType
     {

@@ -51,60 +51,60 @@ public class TutorialSteps5
 	/// </summary>
 	public static TutorialStep[] m_TutorialSteps = new TutorialStep[]
 	{
-		new TutorialStep(TutorialStepType.SetupAction, 0, 40962, 0, 0u, 2, "Blackstaff Tower", "Place Agent on Blackstaff Tower", string.Empty, 0),
-		new TutorialStep(TutorialStepType.SetupAction, 0, 40960, 0, 0u, 1, "Player", "End Turn", string.Empty, 0),
+		new TutorialStep(TutorialStepType.SetupAction, 0, (int)DATA.ActionType.BUILDING, 0, 0u, 2, "Blackstaff Tower", "Place Agent on Blackstaff Tower", string.Empty, 0),
+		new TutorialStep(TutorialStepType.SetupAction, 0, (int)DATA.ActionType.END_TURN, 0, 0u, 1, "Player", "End Turn", string.Empty, 0),
 
-		new TutorialStep(TutorialStepType.SetupAction, 0, 40962, 0, 0u, 2, "Field of Triumph", "Place Agent on Field of Triumph", "", 0),
-		new TutorialStep(TutorialStepType.SetupAction, 0, 40960, 0, 0u, 1, "Player", "End Turn", "", 0),
+		new TutorialStep(TutorialStepType.SetupAction, 0, (int)DATA.ActionType.BUILDING, 0, 0u, 2, "Field of Triumph", "Place Agent on Field of Triumph", "", 0),
+		new TutorialStep(TutorialStepType.SetupAction, 0, (int)DATA.ActionType.END_TURN, 0, 0u, 1, "Player", "End Turn", "", 0),
 
-		new TutorialStep(TutorialStepType.SetupAction, 0, 40962, 0, 0u, 2, "The Grinning Lion Tavern", "Place Agent on The Grinning Lion Tavern", "", 0),
-		new TutorialStep(TutorialStepType.SetupAction, 0, 40965, 0, 0u, 6, "Safeguard Eltorchul Mage", "Complete Safeguard Eltorchul Mage", "", 1),
-		new TutorialStep(TutorialStepType.SetupAction, 0, 40960, 0, 0u, 1, "Player", "End Turn", "", 0),
+		new TutorialStep(TutorialStepType.SetupAction, 0, (int)DATA.ActionType.BUILDING, 0, 0u, 2, "The Grinning Lion Tavern", "Place Agent on The Grinning Lion Tavern", "", 0),
+		new TutorialStep(TutorialStepType.SetupAction, 0, (int)DATA.ActionType.COMPLETE_QUEST, 0, 0u, 6, "Safeguard Eltorchul Mage", "Complete Safeguard Eltorchul Mage", "", 1),
+		new TutorialStep(TutorialStepType.SetupAction, 0, (int)DATA.ActionType.END_TURN, 0, 0u, 1, "Player", "End Turn", "", 0),
 
-		new TutorialStep(TutorialStepType.SetupAction, 0, 40962, 0, 0u, 2, "Cliffwatch Inn A", "Place Agent on Cliffwatch Inn A", "Assign an Agent", 1),
-		new TutorialStep(TutorialStepType.SetupAction, 0, 40964, 0, 0u, 6, "Domesticate Owlbears", "Take Domesticate Owlbears", string.Empty, 1),
-		new TutorialStep(TutorialStepType.SetupAction, 0, 40960, 0, 0u, 1, "Player", "End Turn", string.Empty, 1),
+		new TutorialStep(TutorialStepType.SetupAction, 0, (int)DATA.ActionType.BUILDING, 0, 0u, 2, "Cliffwatch Inn A", "Place Agent on Cliffwatch Inn A", "Assign an Agent", 1),
+		new TutorialStep(TutorialStepType.SetupAction, 0, (int)DATA.ActionType.QUEST, 0, 0u, 6, "Domesticate Owlbears", "Take Domesticate Owlbears", string.Empty, 1),
+		new TutorialStep(TutorialStepType.SetupAction, 0, (int)DATA.ActionType.END_TURN, 0, 0u, 1, "Player", "End Turn", string.Empty, 1),
 
-		new TutorialStep(TutorialStepType.SetupAction, 0, 40962, 0, 0u, 2, "The Plinth", "Place Agent on The Plinth", string.Empty, 1),
-		new TutorialStep(TutorialStepType.SetupAction, 0, 40965, 0, 0u, 6, "Domesticate Owlbears", "Complete Domesticate Owlbears", string.Empty, 1),
-		new TutorialStep(TutorialStepType.SetupAction, 0, 40960, 0, 0u, 1, "Player", "End Turn", string.Empty, 1),
+		new TutorialStep(TutorialStepType.SetupAction, 0, (int)DATA.ActionType.BUILDING, 0, 0u, 2, "The Plinth", "Place Agent on The Plinth", string.Empty, 1),
+		new TutorialStep(TutorialStepType.SetupAction, 0, (int)DATA.ActionType.COMPLETE_QUEST, 0, 0u, 6, "Domesticate Owlbears", "Complete Domesticate Owlbears", string.Empty, 1),
+		new TutorialStep(TutorialStepType.SetupAction, 0, (int)DATA.ActionType.END_TURN, 0, 0u, 1, "Player", "End Turn", string.Empty, 1),
 
-		new TutorialStep(TutorialStepType.SetupAction, 0, 40962, 0, 0u, 2, "Cliffwatch Inn B", "Place Agent on Cliffwatch Inn B", string.Empty, 1),
-		new TutorialStep(TutorialStepType.SetupAction, 0, 40964, 0, 0u, 6, "Study the Illusk Arch", "Take Study The Illusk Arch", string.Empty, 1),
-		new TutorialStep(TutorialStepType.SetupAction, 0, 40960, 0, 0u, 1, "Player", "End Turn", string.Empty, 1),
+		new TutorialStep(TutorialStepType.SetupAction, 0, (int)DATA.ActionType.BUILDING, 0, 0u, 2, "Cliffwatch Inn B", "Place Agent on Cliffwatch Inn B", string.Empty, 1),
+		new TutorialStep(TutorialStepType.SetupAction, 0, (int)DATA.ActionType.QUEST, 0, 0u, 6, "Study the Illusk Arch", "Take Study The Illusk Arch", string.Empty, 1),
+		new TutorialStep(TutorialStepType.SetupAction, 0, (int)DATA.ActionType.END_TURN, 0, 0u, 1, "Player", "End Turn", string.Empty, 1),
 
-		new TutorialStep(TutorialStepType.SetupAction, 0, 40962, 0, 0u, 2, "Aurora's Realms Shop", "Place Agent on Aurora's Realms Shop", "Assign an Agent", 1),
-		new TutorialStep(TutorialStepType.SetupAction, 0, 40960, 0, 0u, 1, "Player", "End Turn", string.Empty, 1),
+		new TutorialStep(TutorialStepType.SetupAction, 0, (int)DATA.ActionType.BUILDING, 0, 0u, 2, "Aurora's Realms Shop", "Place Agent on Aurora's Realms Shop", "Assign an Agent", 1),
+		new TutorialStep(TutorialStepType.SetupAction, 0, (int)DATA.ActionType.END_TURN, 0, 0u, 1, "Player", "End Turn", string.Empty, 1),
 
-		new TutorialStep(TutorialStepType.SetupAction, 0, 40962, 0, 0u, 2, "Builder's Hall", "Place Agent on Builder's Hall", string.Empty, 1),
-		new TutorialStep(TutorialStepType.SetupAction, 0, 40966, 0, 0u, 2, "Fetlock Court", "Purchase Fetlock Court", string.Empty, 1),
-		new TutorialStep(TutorialStepType.SetupAction, 0, 40960, 0, 0u, 1, "Player", "End Turn", string.Empty, 1),
+		new TutorialStep(TutorialStepType.SetupAction, 0, (int)DATA.ActionType.BUILDING, 0, 0u, 2, "Builder's Hall", "Place Agent on Builder's Hall", string.Empty, 1),
+		new TutorialStep(TutorialStepType.SetupAction, 0, (int)DATA.ActionType.PURCHASE_BUILDING, 0, 0u, 2, "Fetlock Court", "Purchase Fetlock Court", string.Empty, 1),
+		new TutorialStep(TutorialStepType.SetupAction, 0, (int)DATA.ActionType.END_TURN, 0, 0u, 1, "Player", "End Turn", string.Empty, 1),
 
-		new TutorialStep(TutorialStepType.SetupAction, 0, 40962, 0, 0u, 2, "Waterdeep Harbor 1", "Place Agent on Waterdeep Harbor", "Assign an Agent", 1),
-		new TutorialStep(TutorialStepType.SetupAction, 0, 40968, 0, 0u, 6, "Call for Adventurers", "Play Call for Adventurers", string.Empty, 1),
-		new TutorialStep(TutorialStepType.SetupAction, 0, 40979, 8223, 4097u, 0, string.Empty, "Select Adventurers", string.Empty, 3),
-		new TutorialStep(TutorialStepType.SetupAction, 0, 40960, 0, 0u, 1, "Player", "End Turn", string.Empty, 1),
+		new TutorialStep(TutorialStepType.SetupAction, 0, (int)DATA.ActionType.BUILDING, 0, 0u, 2, "Waterdeep Harbor 1", "Place Agent on Waterdeep Harbor", "Assign an Agent", 1),
+		new TutorialStep(TutorialStepType.SetupAction, 0, (int)DATA.ActionType.INTRIGUE, 0, 0u, 6, "Call for Adventurers", "Play Call for Adventurers", string.Empty, 1),
+		new TutorialStep(TutorialStepType.SetupAction, 0, (int)DATA.ActionType.RECRUIT_ADVENTURER, 8223, 4097u, 0, string.Empty, "Select Adventurers", string.Empty, 3),
+		new TutorialStep(TutorialStepType.SetupAction, 0, (int)DATA.ActionType.END_TURN, 0, 0u, 1, "Player", "End Turn", string.Empty, 1),
 
-		new TutorialStep(TutorialStepType.SetupAction, 0, 40962, 0, 0u, 2, "Fetlock Court", "Place Agent on Fetlock Court.", "Assign an Agent", 1),
-		new TutorialStep(TutorialStepType.SetupAction, 0, 40965, 0, 0u, 6, "Study the Illusk Arch", "Complete Study the Illusk Arch", string.Empty, 1),
-		new TutorialStep(TutorialStepType.SetupAction, 0, 40960, 0, 0u, 1, "Player", "End Turn", string.Empty, 1),
+		new TutorialStep(TutorialStepType.SetupAction, 0, (int)DATA.ActionType.BUILDING, 0, 0u, 2, "Fetlock Court", "Place Agent on Fetlock Court.", "Assign an Agent", 1),
+		new TutorialStep(TutorialStepType.SetupAction, 0, (int)DATA.ActionType.COMPLETE_QUEST, 0, 0u, 6, "Study the Illusk Arch", "Complete Study the Illusk Arch", string.Empty, 1),
+		new TutorialStep(TutorialStepType.SetupAction, 0, (int)DATA.ActionType.END_TURN, 0, 0u, 1, "Player", "End Turn", string.Empty, 1),
 
-		new TutorialStep(TutorialStepType.SetupAction, 0, 40962, 0, 0u, 2, "Cliffwatch Inn B", "Place Agent on Cliffwatch Inn B", string.Empty, 1),
-		new TutorialStep(TutorialStepType.SetupAction, 0, 40964, 0, 0u, 6, "Recruit for Blackstaff Academy", "Take Recruit for Blackstaff Academy", string.Empty, 1),
-		new TutorialStep(TutorialStepType.SetupAction, 0, 40960, 0, 0u, 1, "Player", "End Turn", string.Empty, 1),
+		new TutorialStep(TutorialStepType.SetupAction, 0, (int)DATA.ActionType.BUILDING, 0, 0u, 2, "Cliffwatch Inn B", "Place Agent on Cliffwatch Inn B", string.Empty, 1),
+		new TutorialStep(TutorialStepType.SetupAction, 0, (int)DATA.ActionType.QUEST, 0, 0u, 6, "Recruit for Blackstaff Academy", "Take Recruit for Blackstaff Academy", string.Empty, 1),
+		new TutorialStep(TutorialStepType.SetupAction, 0, (int)DATA.ActionType.END_TURN, 0, 0u, 1, "Player", "End Turn", string.Empty, 1),
 
-		new TutorialStep(TutorialStepType.SetupAction, 0, 40962, 0, 0u, 2, "Waterdeep Harbor 1", "Place Agent on Waterdeep Harbor 1", string.Empty, 1),
-		new TutorialStep(TutorialStepType.SetupAction, 0, 40968, 0, 0u, 6, "Repel Drow Invaders", "Play Repel Drow Invaders", string.Empty, 1),
-		new TutorialStep(TutorialStepType.SetupAction, 0, 40970, 0, 0u, 1, "AI Player 2", "Select AI Player 2", string.Empty, 3),
-		new TutorialStep(TutorialStepType.SetupAction, 0, 40960, 0, 0u, 1, "Player", "End Turn", string.Empty, 1),
+		new TutorialStep(TutorialStepType.SetupAction, 0, (int)DATA.ActionType.BUILDING, 0, 0u, 2, "Waterdeep Harbor 1", "Place Agent on Waterdeep Harbor 1", string.Empty, 1),
+		new TutorialStep(TutorialStepType.SetupAction, 0, (int)DATA.ActionType.INTRIGUE, 0, 0u, 6, "Repel Drow Invaders", "Play Repel Drow Invaders", string.Empty, 1),
+		new TutorialStep(TutorialStepType.SetupAction, 0, (int)DATA.ActionType.OPPONENT_CHOICE, 0, 0u, 1, "AI Player 2", "Select AI Player 2", string.Empty, 3),
+		new TutorialStep(TutorialStepType.SetupAction, 0, (int)DATA.ActionType.END_TURN, 0, 0u, 1, "Player", "End Turn", string.Empty, 1),
 
-		new TutorialStep(TutorialStepType.SetupAction, 0, 40962, 0, 0u, 2, "Cliffwatch Inn C", "Place Agent on Cliffwatch Inn C", string.Empty, 1),
-		new TutorialStep(TutorialStepType.SetupAction, 0, 40964, 0, 0u, 6, "Investigate Aberrant Infestation", "Take Investigate Aberrant Infestation", string.Empty, 1),
-		new TutorialStep(TutorialStepType.SetupAction, 0, 40960, 0, 0u, 1, "Player", "End Turn", string.Empty, 1),
+		new TutorialStep(TutorialStepType.SetupAction, 0, (int)DATA.ActionType.BUILDING, 0, 0u, 2, "Cliffwatch Inn C", "Place Agent on Cliffwatch Inn C", string.Empty, 1),
+		new TutorialStep(TutorialStepType.SetupAction, 0, (int)DATA.ActionType.QUEST, 0, 0u, 6, "Investigate Aberrant Infestation", "Take Investigate Aberrant Infestation", string.Empty, 1),
+		new TutorialStep(TutorialStepType.SetupAction, 0, (int)DATA.ActionType.END_TURN, 0, 0u, 1, "Player", "End Turn", string.Empty, 1),
 
-		new TutorialStep(TutorialStepType.SetupAction, 0, 40962, 0, 0u, 2, "Castle Waterdeep", "Place Agent on Castle Waterdeep", string.Empty, 1),
-		new TutorialStep(TutorialStepType.SetupAction, 0, 40960, 0, 0u, 1, "Player", "End Turn", string.Empty, 1),
-		new TutorialStep(TutorialStepType.SetupAction, 0, 40979, 4117, 1u, 0, string.Empty, "Select Adventurers", string.Empty, 3),
+		new TutorialStep(TutorialStepType.SetupAction, 0, (int)DATA.ActionType.BUILDING, 0, 0u, 2, "Castle Waterdeep", "Place Agent on Castle Waterdeep", string.Empty, 1),
+		new TutorialStep(TutorialStepType.SetupAction, 0, (int)DATA.ActionType.END_TURN, 0, 0u, 1, "Player", "End Turn", string.Empty, 1),
+		new TutorialStep(TutorialStepType.SetupAction, 0, (int)DATA.ActionType.RECRUIT_ADVENTURER, 4117, 1u, 0, string.Empty, "Select Adventurers", string.Empty, 3),
 
 		new TutorialStep(TutorialStepType.Wait, 32768, 0, 0, 0u, 0, string.Empty, string.Empty, string.Empty, 0),
 		new TutorialStep(TutorialStepType.TextPopup, 0, 0, 0, 0u, 0, string.Empty, "At the start of Round 5, each player receives an\nadditional Agent which is available to them\nfor the rest of the game.", "Tap to Continue", 1),
@@ -196,21 +196,21 @@ public class TutorialSteps6
 	/// </summary>
 	public static TutorialStep[] m_TutorialSteps = new TutorialStep[]
 	{
-		new TutorialStep (TutorialStepType.SetupAction, 0, 40962, 0, 0, 2, "The Grinning Lion Tavern", "Place Agent on Grinning Lion Tavern", string.Empty, 0),
-		new TutorialStep (TutorialStepType.SetupAction, 0, 40960, 0, 0, 1, "Player", "End Turn", string.Empty, 0),
+		new TutorialStep (TutorialStepType.SetupAction, 0, (int)DATA.ActionType.BUILDING, 0, 0, 2, "The Grinning Lion Tavern", "Place Agent on Grinning Lion Tavern", string.Empty, 0),
+		new TutorialStep (TutorialStepType.SetupAction, 0, (int)DATA.ActionType.END_TURN, 0, 0, 1, "Player", "End Turn", string.Empty, 0),
 
-		new TutorialStep (TutorialStepType.SetupAction, 0, 40962, 0, 0, 2, "Field of Triumph", "Place Agent on Field of Triumph", string.Empty, 0),
-		new TutorialStep (TutorialStepType.SetupAction, 0, 40960, 0, 0, 1, "Player", "End Turn", string.Empty, 0),
+		new TutorialStep (TutorialStepType.SetupAction, 0, (int)DATA.ActionType.BUILDING, 0, 0, 2, "Field of Triumph", "Place Agent on Field of Triumph", string.Empty, 0),
+		new TutorialStep (TutorialStepType.SetupAction, 0, (int)DATA.ActionType.END_TURN, 0, 0, 1, "Player", "End Turn", string.Empty, 0),
 
-		new TutorialStep (TutorialStepType.SetupAction, 0, 40962, 0, 0, 2, "Waterdeep Harbor 3", "Place Agent on Waterdeep Harbor 3", string.Empty, 0),
-		new TutorialStep (TutorialStepType.SetupAction, 0, 40968, 0, 0, 6, "Inevitable Betrayal", "Play Inevitable Betrayal", string.Empty, 1),
-		new TutorialStep (TutorialStepType.SetupAction, 0, 40970, 0, 0, 1, "AI Player 1", "Select AI Player 1", string.Empty, 1),
-		new TutorialStep (TutorialStepType.SetupAction, 0, 40979, 4415, 4096, 0, string.Empty, "Select Adventurers", string.Empty, 3),
-		new TutorialStep (TutorialStepType.SetupAction, 0, 40960, 0, 0, 1, "Player", "End Turn", string.Empty, 0),
+		new TutorialStep (TutorialStepType.SetupAction, 0, (int)DATA.ActionType.BUILDING, 0, 0, 2, "Waterdeep Harbor 3", "Place Agent on Waterdeep Harbor 3", string.Empty, 0),
+		new TutorialStep (TutorialStepType.SetupAction, 0, (int)DATA.ActionType.INTRIGUE, 0, 0, 6, "Inevitable Betrayal", "Play Inevitable Betrayal", string.Empty, 1),
+		new TutorialStep (TutorialStepType.SetupAction, 0, (int)DATA.ActionType.OPPONENT_CHOICE, 0, 0, 1, "AI Player 1", "Select AI Player 1", string.Empty, 1),
+		new TutorialStep (TutorialStepType.SetupAction, 0, (int)DATA.ActionType.RECRUIT_ADVENTURER, 4415, 4096, 0, string.Empty, "Select Adventurers", string.Empty, 3),
+		new TutorialStep (TutorialStepType.SetupAction, 0, (int)DATA.ActionType.END_TURN, 0, 0, 1, "Player", "End Turn", string.Empty, 0),
 
-		new TutorialStep (TutorialStepType.SetupAction, 0, 40962, 0, 0, 2, "Builder's Hall", "Place Agent on Builder's Hall", string.Empty, 0),
-		new TutorialStep (TutorialStepType.SetupAction, 0, 40966, 0, 0, 2, "Shadowdusk Hold", "Purchase Shadowdusk Hold", string.Empty, 1),
-		new TutorialStep (TutorialStepType.SetupAction, 0, 40960, 0, 0, 1, "Player", "End Turn", string.Empty, 1),
+		new TutorialStep (TutorialStepType.SetupAction, 0, (int)DATA.ActionType.BUILDING, 0, 0, 2, "Builder's Hall", "Place Agent on Builder's Hall", string.Empty, 0),
+		new TutorialStep (TutorialStepType.SetupAction, 0, (int)DATA.ActionType.PURCHASE_BUILDING, 0, 0, 2, "Shadowdusk Hold", "Purchase Shadowdusk Hold", string.Empty, 1),
+		new TutorialStep (TutorialStepType.SetupAction, 0, (int)DATA.ActionType.END_TURN, 0, 0, 1, "Player", "End Turn", string.Empty, 1),
 
 		new TutorialStep (TutorialStepType.Wait, 32768, 0, 0, 0, 0, string.Empty, string.Empty, string.Empty, 0),
 
@@ -224,7 +224,7 @@ public class TutorialSteps6
 
 		new TutorialStep(TutorialStepType.TextPopup, 0, 0, 0, 0, 0, string.Empty, "In this tutorial, you will experience and learn the strategy of the resource placement mechanic that is an integral part of the Undermountain expansion.\n\nAdditional resource placement is a great source of extra Adventurers or Gold. Resource placement can be used in a few different ways, and we’ll show you how to use this to your advantage.", "Tap to Continue", 1, 0, null),
 
-		new TutorialStep(TutorialStepType.UserAction, 0, 40962, 0, 0, 2, "The Librarium", "Here we start off in a game that has recently begun. Your opponent just purchased " + TEXTBEGIN_BUILDINGCARD + "The Librarium" + TEXTEND_BUILDINGCARD + ", and you have a need for those 2 " + TEXTBEGIN_WIZARD + "Wizards" + TEXTEND_WIZARD + ", so let’s start by assigning an Agent to that building.", "Assign an Agent", 4, 0,
+		new TutorialStep(TutorialStepType.UserAction, 0, (int)DATA.ActionType.BUILDING, 0, 0, 2, "The Librarium", "Here we start off in a game that has recently begun. Your opponent just purchased " + TEXTBEGIN_BUILDINGCARD + "The Librarium" + TEXTEND_BUILDINGCARD + ", and you have a need for those 2 " + TEXTBEGIN_WIZARD + "Wizards" + TEXTEND_WIZARD + ", so let’s start by assigning an Agent to that building.", "Assign an Agent", 4, 0,
 				new TutorialCallout[]
 				{
 					new TutorialCallout(0, 2, 2, "The Librarium", 0, string.Empty),
@@ -248,7 +248,7 @@ public class TutorialSteps6
 
 		new TutorialStep(TutorialStepType.Wait, 32768, 0, 0, 0, 0, string.Empty, string.Empty, string.Empty, 0),
 
-		new TutorialStep(TutorialStepType.UserAction, 0, 40960, 0, 0, 1, "Player", "When you see a + on any Action Space, it shows that there are additional resources that will be received when Assigning an Agent to these Action Spaces. The tray below the Action Space shows which resources will be received. You could complete a quest, but let's hold off for now and end your turn.", TEXT_ClickEndTurn, 3, 0,
+		new TutorialStep(TutorialStepType.UserAction, 0, (int)DATA.ActionType.END_TURN, 0, 0, 1, "Player", "When you see a + on any Action Space, it shows that there are additional resources that will be received when Assigning an Agent to these Action Spaces. The tray below the Action Space shows which resources will be received. You could complete a quest, but let's hold off for now and end your turn.", TEXT_ClickEndTurn, 3, 0,
 			new TutorialCallout[]
 			{
 				new TutorialCallout(0, 2, 2, "Blackstaff Tower", 0, string.Empty),
@@ -256,7 +256,7 @@ public class TutorialSteps6
 
 		new TutorialStep(TutorialStepType.Wait, 32768, 0, 0, 0, 0, string.Empty, string.Empty, string.Empty, 0),
 
-		new TutorialStep(TutorialStepType.UserAction, 0, 40962, 0, 0, 2, "Blackstaff Tower", "Luckily for you, your opponent's agendas differ from your own this round.\n\nAssign an Agent to " + TEXTBEGIN_BUILDINGCARD + "Blackstaff Tower" + TEXTEND_BUILDINGCARD + " and take the " + TEXTBEGIN_WIZARD + "Wizard" + TEXTEND_WIZARD + " it offers along with the one you placed last turn.", "Assign an Agent", 2, 0,
+		new TutorialStep(TutorialStepType.UserAction, 0, (int)DATA.ActionType.BUILDING, 0, 0, 2, "Blackstaff Tower", "Luckily for you, your opponent's agendas differ from your own this round.\n\nAssign an Agent to " + TEXTBEGIN_BUILDINGCARD + "Blackstaff Tower" + TEXTEND_BUILDINGCARD + " and take the " + TEXTBEGIN_WIZARD + "Wizard" + TEXTEND_WIZARD + " it offers along with the one you placed last turn.", "Assign an Agent", 2, 0,
 			new TutorialCallout[]
 			{
 				new TutorialCallout(0, 2, 2, "Blackstaff Tower", 0, string.Empty),
@@ -264,16 +264,16 @@ public class TutorialSteps6
 
 		new TutorialStep(TutorialStepType.Wait, 32768, 0, 0, 0, 0, string.Empty, string.Empty, string.Empty, 0),
 
-		new TutorialStep(TutorialStepType.UserAction, 0, 40965, 0, 0, 6, "Survive a Meeting with Halaster", "Complete " + TEXTBEGIN_QUESTCARD + "Survive a Meeting with Halaster" + TEXTEND_QUESTCARD + " and choose to return a " + TEXTBEGIN_ROGUE + "Rogue" + TEXTEND_ROGUE + " and 3 " + TEXTBEGIN_WIZARD + "Wizards" + TEXTEND_WIZARD + " as your choice of any 4 Adventurers. We will need that fourth " + TEXTBEGIN_WIZARD + "Wizard" + TEXTEND_WIZARD + " later.", "Complete a Quest", 9, 0),
+		new TutorialStep(TutorialStepType.UserAction, 0, (int)DATA.ActionType.COMPLETE_QUEST, 0, 0, 6, "Survive a Meeting with Halaster", "Complete " + TEXTBEGIN_QUESTCARD + "Survive a Meeting with Halaster" + TEXTEND_QUESTCARD + " and choose to return a " + TEXTBEGIN_ROGUE + "Rogue" + TEXTEND_ROGUE + " and 3 " + TEXTBEGIN_WIZARD + "Wizards" + TEXTEND_WIZARD + " as your choice of any 4 Adventurers. We will need that fourth " + TEXTBEGIN_WIZARD + "Wizard" + TEXTEND_WIZARD + " later.", "Complete a Quest", 9, 0),
 		new TutorialStep(TutorialStepType.Wait, 33587200, 0, 0, 0, 0, string.Empty, string.Empty, string.Empty, 0),
 
-		new TutorialStep(TutorialStepType.UserAction, 0, 40979, 16399, 19, 0, string.Empty, "Complete " + TEXTBEGIN_QUESTCARD + "Survive a Meeting with Halaster" + TEXTEND_QUESTCARD + " and choose to return 3 " + TEXTBEGIN_WIZARD + "Wizards" + TEXTEND_WIZARD + " and a " + TEXTBEGIN_ROGUE + "Rogue" + TEXTEND_ROGUE + " as your choice of any 4 Adventurers. We will need that fourth " + TEXTBEGIN_WIZARD + "Wizard" + TEXTEND_WIZARD + " later.", "Select Adventurers", 11, 0),
+		new TutorialStep(TutorialStepType.UserAction, 0, (int)DATA.ActionType.RECRUIT_ADVENTURER, 16399, 19, 0, string.Empty, "Complete " + TEXTBEGIN_QUESTCARD + "Survive a Meeting with Halaster" + TEXTEND_QUESTCARD + " and choose to return 3 " + TEXTBEGIN_WIZARD + "Wizards" + TEXTEND_WIZARD + " and a " + TEXTBEGIN_ROGUE + "Rogue" + TEXTEND_ROGUE + " as your choice of any 4 Adventurers. We will need that fourth " + TEXTBEGIN_WIZARD + "Wizard" + TEXTEND_WIZARD + " later.", "Select Adventurers", 11, 0),
 		new TutorialStep(TutorialStepType.Wait, 32768, 0, 0, 0, 0, string.Empty, string.Empty, string.Empty, 0),
 
-		new TutorialStep(TutorialStepType.UserAction, 0, 40960, 0, 0, 1, "Player", "Finally, end your turn.", TEXT_ClickEndTurn, 8, 0, null),
+		new TutorialStep(TutorialStepType.UserAction, 0, (int)DATA.ActionType.END_TURN, 0, 0, 1, "Player", "Finally, end your turn.", TEXT_ClickEndTurn, 8, 0, null),
 		new TutorialStep(TutorialStepType.Wait, 32768, 0, 0, 0, 0, string.Empty, string.Empty, string.Empty, 0),
 
-		new TutorialStep(TutorialStepType.UserAction, 16777216, 40962, 0, 0, 2, "Waterdeep Harbor 2", "In your Active Quest tray, you have the Skullduggery Quest " + TEXTBEGIN_QUESTCARD + "Unleash Crime Spree" + TEXTEND_QUESTCARD + " which you could complete if you had a " + TEXTBEGIN_CLERIC + "Cleric" + TEXTEND_CLERIC + ". Assign your last Agent to " + TEXTBEGIN_BUILDINGCARD + "Waterdeep Harbor" + TEXTEND_BUILDINGCARD + " and play the\nIntrigue card " + TEXTBEGIN_INTRIGUECARD + "Proselytize" + TEXTEND_INTRIGUECARD + ".", "Assign an Agent", 2, 0,
+		new TutorialStep(TutorialStepType.UserAction, 16777216, (int)DATA.ActionType.BUILDING, 0, 0, 2, "Waterdeep Harbor 2", "In your Active Quest tray, you have the Skullduggery Quest " + TEXTBEGIN_QUESTCARD + "Unleash Crime Spree" + TEXTEND_QUESTCARD + " which you could complete if you had a " + TEXTBEGIN_CLERIC + "Cleric" + TEXTEND_CLERIC + ". Assign your last Agent to " + TEXTBEGIN_BUILDINGCARD + "Waterdeep Harbor" + TEXTEND_BUILDINGCARD + " and play the\nIntrigue card " + TEXTBEGIN_INTRIGUECARD + "Proselytize" + TEXTEND_INTRIGUECARD + ".", "Assign an Agent", 2, 0,
 			new TutorialCallout[]
 			{
 				new TutorialCallout(0, 2, 6, "Unleash Crime Spree", 0, string.Empty),
@@ -281,7 +281,7 @@ public class TutorialSteps6
 			}),
 		new TutorialStep(TutorialStepType.Wait, 32768, 0, 0, 0, 0, string.Empty, string.Empty, string.Empty, 0),
 
-		new TutorialStep(TutorialStepType.UserAction, 0, 40968, 0, 0, 6, "Proselytize", "In your Active Quest tray, you have the Skullduggery Quest " + TEXTBEGIN_QUESTCARD + "Unleash Crime Spree" + TEXTEND_QUESTCARD + " which you could complete if you had a " + TEXTBEGIN_CLERIC + "Cleric" + TEXTEND_CLERIC + ".\n\nAssign your last Agent to " + TEXTBEGIN_BUILDINGCARD + "Waterdeep Harbor" + TEXTEND_BUILDINGCARD + " and play the Intrigue card " + TEXTBEGIN_INTRIGUECARD + "Proselytize" + TEXTEND_INTRIGUECARD + ".", "Play an Intrigue Card", 13, 0),
+		new TutorialStep(TutorialStepType.UserAction, 0, (int)DATA.ActionType.INTRIGUE, 0, 0, 6, "Proselytize", "In your Active Quest tray, you have the Skullduggery Quest " + TEXTBEGIN_QUESTCARD + "Unleash Crime Spree" + TEXTEND_QUESTCARD + " which you could complete if you had a " + TEXTBEGIN_CLERIC + "Cleric" + TEXTEND_CLERIC + ".\n\nAssign your last Agent to " + TEXTBEGIN_BUILDINGCARD + "Waterdeep Harbor" + TEXTEND_BUILDINGCARD + " and play the Intrigue card " + TEXTBEGIN_INTRIGUECARD + "Proselytize" + TEXTEND_INTRIGUECARD + ".", "Play an Intrigue Card", 13, 0),
 		new TutorialStep(TutorialStepType.Wait, 536903680, 0, 0, 0, 0, string.Empty, string.Empty, string.Empty, 0),
 
 		new TutorialStep(TutorialStepType.TextPopup, 0, 40984, 0, 0, 0, string.Empty, "Now you have everything to complete your Quest, but first you'll need to place a " + TEXTBEGIN_CLERIC + "Cleric" + TEXTEND_CLERIC + " from the supply upon an action space. ", "Tap to Continue", 10, 0, null),
@@ -293,29 +293,29 @@ public class TutorialSteps6
 			}),
 		new TutorialStep(TutorialStepType.Wait, 32768, 0, 0, 0, 0, string.Empty, string.Empty, string.Empty, 0),
 
-		new TutorialStep(TutorialStepType.UserAction, 0, 40960, 0, 0, 1, "Player", "You could complete the quest, but let's try to\nget more " + TEXTBEGIN_ROGUE + "Rogues" + TEXTEND_ROGUE + " for more Victory Points.\n\nGo ahead and end your turn.", TEXT_ClickEndTurn, 3, 0, null),
+		new TutorialStep(TutorialStepType.UserAction, 0, (int)DATA.ActionType.END_TURN, 0, 0, 1, "Player", "You could complete the quest, but let's try to\nget more " + TEXTBEGIN_ROGUE + "Rogues" + TEXTEND_ROGUE + " for more Victory Points.\n\nGo ahead and end your turn.", TEXT_ClickEndTurn, 3, 0, null),
 		new TutorialStep(TutorialStepType.Wait, 32768, 0, 0, 0, 0, string.Empty, string.Empty, string.Empty, 0),
 
 		new TutorialStep(TutorialStepType.TextPopup, 0, 0, 0, 0, 0, string.Empty, "Never underestimate greed as a motive.\n\nNow to see what AI Player 2 will do...", "Tap to Continue", 5, 0, null),
 		new TutorialStep(TutorialStepType.Wait, 32768, 0, 0, 0, 0, string.Empty, string.Empty, string.Empty, 0),
 
-		new TutorialStep(TutorialStepType.UserAction, 0, 40962, 0, 0, 2, "Cliffwatch Inn C", "They did what we would have done, but there are still a few options to get another " + TEXTBEGIN_ROGUE + "Rogue" + TEXTEND_ROGUE + ". Even though you may be tempted to take the Quest " + TEXTBEGIN_QUESTCARD + "Deal With the Black Viper" + TEXTEND_QUESTCARD + ", assign your agent to the 3rd action space of " + TEXTBEGIN_BUILDINGCARD + "Cliffwatch Inn" + TEXTEND_BUILDINGCARD + " to take the placed " + TEXTBEGIN_ROGUE + "Rogue" + TEXTEND_ROGUE + ".", "Assign an Agent", 3, 0,
+		new TutorialStep(TutorialStepType.UserAction, 0, (int)DATA.ActionType.BUILDING, 0, 0, 2, "Cliffwatch Inn C", "They did what we would have done, but there are still a few options to get another " + TEXTBEGIN_ROGUE + "Rogue" + TEXTEND_ROGUE + ". Even though you may be tempted to take the Quest " + TEXTBEGIN_QUESTCARD + "Deal With the Black Viper" + TEXTEND_QUESTCARD + ", assign your agent to the 3rd action space of " + TEXTBEGIN_BUILDINGCARD + "Cliffwatch Inn" + TEXTEND_BUILDINGCARD + " to take the placed " + TEXTBEGIN_ROGUE + "Rogue" + TEXTEND_ROGUE + ".", "Assign an Agent", 3, 0,
 			new TutorialCallout[]
 			{
 				new TutorialCallout (0, 2, 2, "Cliffwatch Inn C", 0, string.Empty),
 			}),
 		new TutorialStep(TutorialStepType.Wait, 32768, 0, 0, 0, 0, string.Empty, string.Empty, string.Empty, 0),
 
-		new TutorialStep(TutorialStepType.UserAction, 0, 40964, 0, 0, 6, "Break into Blackstaff Tower", "By resetting the quests, you got the better end\nof the deal. Take " + TEXTBEGIN_QUESTCARD + "Break into Blackstaff Tower" + TEXTEND_QUESTCARD + ". ", "Take a Quest", 9, 0),
+		new TutorialStep(TutorialStepType.UserAction, 0, (int)DATA.ActionType.QUEST, 0, 0, 6, "Break into Blackstaff Tower", "By resetting the quests, you got the better end\nof the deal. Take " + TEXTBEGIN_QUESTCARD + "Break into Blackstaff Tower" + TEXTEND_QUESTCARD + ". ", "Take a Quest", 9, 0),
 		new TutorialStep(TutorialStepType.Wait, 32768, 0, 0, 0, 0, string.Empty, string.Empty, string.Empty, 0),
 
-		new TutorialStep(TutorialStepType.UserAction, 0, 40965, 0, 0, 6, "Unleash Crime Spree", "Now complete the " + TEXTBEGIN_QUESTCARD + "Unleash Crime Spree" + TEXTEND_QUESTCARD + " quest.\n\nReturn 4 " + TEXTBEGIN_ROGUE + "Rogues" + TEXTEND_ROGUE + " to gain 10 Victory Points.", "Complete a Quest", 9, 0),
+		new TutorialStep(TutorialStepType.UserAction, 0, (int)DATA.ActionType.COMPLETE_QUEST, 0, 0, 6, "Unleash Crime Spree", "Now complete the " + TEXTBEGIN_QUESTCARD + "Unleash Crime Spree" + TEXTEND_QUESTCARD + " quest.\n\nReturn 4 " + TEXTBEGIN_ROGUE + "Rogues" + TEXTEND_ROGUE + " to gain 10 Victory Points.", "Complete a Quest", 9, 0),
 		new TutorialStep(TutorialStepType.Wait, 32768, 0, 0, 0, 0, string.Empty, string.Empty, string.Empty, 0),
 
 		new TutorialStep(TutorialStepType.UserAction, 0, 40982, 13, 0, 0, string.Empty, "Now complete the " + TEXTBEGIN_QUESTCARD + "Unleash Crime Spree" + TEXTEND_QUESTCARD + " quest.\n\nReturn 4 " + TEXTBEGIN_ROGUE + "Rogues" + TEXTEND_ROGUE + " to gain 10 Victory Points.", string.Empty, 8),
 		new TutorialStep(TutorialStepType.Wait, 32768, 0, 0, 0, 0, string.Empty, string.Empty, string.Empty, 0),
 
-		new TutorialStep(TutorialStepType.UserAction, 0, 40960, 0, 0, 1, "Player", "With these new tricks you should have little trouble navigating the depths of Undermountain. Just take care on how deep you wander, for you may end up in Skullport... The Port of Shadows.", TEXT_ClickEndTurn, 9, 0),
+		new TutorialStep(TutorialStepType.UserAction, 0, (int)DATA.ActionType.END_TURN, 0, 0, 1, "Player", "With these new tricks you should have little trouble navigating the depths of Undermountain. Just take care on how deep you wander, for you may end up in Skullport... The Port of Shadows.", TEXT_ClickEndTurn, 9, 0),
 		new TutorialStep(TutorialStepType.ExitTutorial, 0, 0, 0, 0, 0, string.Empty, string.Empty, string.Empty, 0),
 	};
 }
